@@ -188,7 +188,7 @@ namespace Infragistics.Win.UltraWinToolbars
             ToolStripItem item;
             if (tool is PopupMenuTool popup)
             {
-                var menu = onToolbar ? (ToolStripDropDownItem)new ToolStripDropDownButton { ShowDropDownArrow = false } : new ToolStripMenuItem();
+                var menu = onToolbar ? (ToolStripDropDownItem)new ToolStripDropDownButton { ShowDropDownArrow = false, AutoToolTip = false } : new ToolStripMenuItem();
                 foreach (ToolBase child in popup.Tools) AddItem(menu.DropDownItems, child, false);
                 item = menu;
             }
