@@ -146,7 +146,7 @@ namespace Ice.Lib.Framework
             try
             {
                 step();
-                Report(name + " completed.");
+                Report(name + " done.");
             }
             catch (Exception ex)
             {
