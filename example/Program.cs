@@ -5,6 +5,7 @@ using System.Collections.Specialized;
 using System.Windows.Forms;
 using Erp.UI.Proc.LogAPInvVoidPost;
 using Ice.Lib.Framework;
+using Ice.UI.FormFunctions;
 
 static class Program
 {
@@ -17,8 +18,16 @@ static class Program
             case "invoice" when args.Length == 4:
                 options = new LaunchFormOptions { ValueIn = Invoice(args, 1) };
                 break;
+            case "agent" when args.Length == 4:
+                options = new ReportArgs { agentID = args[1], angetSchedNum = long.Parse(args[2]), agentTaskNum = int.Parse(args[3]) };
+                break;
+            case "process" when args.Length == 8:
+                options = new ProcessArgs { processCompany = args[1], processSystemCode = args[2], processID = args[3], taskNum = int.Parse(args[4]), ValueIn = Invoice(args, 5) };
+                break;
             default:
                 Console.Error.WriteLine("usage: Launcher.exe invoice GROUPID VENDORNUM INVOICENUM");
+                Console.Error.WriteLine("       Launcher.exe agent AGENTID SCHEDNUM TASKNUM");
+                Console.Error.WriteLine("       Launcher.exe process COMPANY SYSTEMCODE PROCESSID TASKNUM GROUPID VENDORNUM INVOICENUM");
                 return 2;
         }
         var trans = new Transaction(null);
