@@ -170,13 +170,15 @@ namespace Infragistics.Win.UltraWinToolbars
         internal void ShowToolbars(FlowLayoutPanel area)
         {
             ToolStrip previous = null;
+            int previousRow = 0;
             foreach (UltraToolbar toolbar in Toolbars.OrderBy(t => t.DockedRow).ThenBy(t => t.DockedColumn))
             {
-                var strip = new ToolStrip { Name = toolbar.Key, Text = toolbar.Text, Dock = DockStyle.None, Tag = toolbar.DockedRow };
+                var strip = new ToolStrip { Name = toolbar.Key, Text = toolbar.Text, Dock = DockStyle.None };
                 foreach (ToolBase tool in toolbar.NonInheritedTools) AddItem(strip.Items, tool, true);
-                if (previous != null) area.SetFlowBreak(previous, (int)previous.Tag != toolbar.DockedRow);
+                if (previous != null) area.SetFlowBreak(previous, previousRow != toolbar.DockedRow);
                 area.Controls.Add(strip);
                 previous = strip;
+                previousRow = toolbar.DockedRow;
             }
         }
 
@@ -194,7 +196,7 @@ namespace Infragistics.Win.UltraWinToolbars
             }
             else if (onToolbar)
             {
-                item = new ToolStripButton { ToolTipText = props.Caption };
+                item = new ToolStripButton();
             }
             else
             {
@@ -235,9 +237,9 @@ namespace Infragistics.Win.UltraWinToolbars
             }
         }
 
-        protected override void OnHandleCreated(EventArgs e)
+        protected override void OnCreateControl()
         {
-            base.OnHandleCreated(e);
+            base.OnCreateControl();
             if (DockedPosition == DockedPosition.Top && ToolbarsManager != null) ToolbarsManager.ShowToolbars(this);
         }
     }
