@@ -146,18 +146,13 @@ namespace Ice.Lib.Framework
             try
             {
                 step();
-                Report(name + " done.");
+                StatusPanel.Text = name + " done.";
             }
             catch (Exception ex)
             {
-                Report(name + " failed.");
+                StatusPanel.Text = name + " failed.";
                 Ice.Lib.ExceptionBox.Show(ex);
             }
-        }
-
-        void Report(string text)
-        {
-            if (StatusPanel != null) StatusPanel.Text = text;
         }
 
         protected virtual void OnButtonClick(string EpiBinding) { }
