@@ -115,9 +115,7 @@ namespace Erp.UI.Proc.LogAPInvVoidPost
         }
         protected override bool adapterGetNewParameters()
         {
-            bool val = true;
-            val = adapter.GetNewParameters();
-            return val;
+            return adapter.GetNewParameters();
         }
         protected override void adapterGetParamTaskDef()
         {
